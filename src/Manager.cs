@@ -1110,7 +1110,7 @@ public class Manager : MonoBehaviour
     }
 
     /// <summary>
-    /// Statics outlive scene loads, so judgeNo and round are reset before reloading "main".
+    /// Statics outlive scene loads, so judgeNo and round are reset before reloading "game".
     /// </summary>
     public void Restart()
     {
@@ -1120,7 +1120,7 @@ public class Manager : MonoBehaviour
         pin2.SetActive(false);
         judgeNo = 0;
         round = 1;
-        SceneManager.LoadScene("main");
+        SceneManager.LoadScene("game");
     }
     public void judgeWait()
     {
