@@ -447,7 +447,7 @@ public class Manager : MonoBehaviour
                     card4image.SetActive(true);
                     yield return new WaitForSeconds(2);
                     CardDrop(cap);
-                    Player.o.AssignCaption(4);
+                    Player.o.AssignCaption(randC);
                 }
                 else if(randC == 4)
                 {
