@@ -913,7 +913,7 @@ public class Manager : MonoBehaviour
       
         int rand2 = PlayerPrefs.GetInt("cardnum");
         // Empties used computer captions unless the index equals the stored "cardnum". Empty
-        // entries are skipped when captions are picked in JudgeDecision.
+        // entries are skipped wherever captions are drawn: the hand, the answers and JudgeDecision.
         for (int i = 1; i < 4; i++)
         {
             if(answers[i] != rand2)
@@ -1234,7 +1234,7 @@ public class Manager : MonoBehaviour
         if (chose != 2)
         {
             
-            while (Player.o.listOfCaptions.Contains(rand) || listOfAnswers .Contains(rand) )
+            while (Player.o.listOfCaptions.Contains(rand) || listOfAnswers .Contains(rand) || data.captions[rand] == string.Empty)
             {
                 rand = UnityEngine.Random.Range(0, data.captions.Count);
                 temp = data.captions[rand].Split(':');

@@ -27,9 +27,9 @@ public class Player : MonoBehaviour {
 		rand = Random.Range (0,data.captions.Count);
 		string[] lines = data.captions[rand].Split (':');
 
-		// This redraws until the index is not on the table, so data.captions needs more entries
-		// than cards or it never ends.
-		while (listOfCaptions.Contains (rand)) {
+		// This redraws until the index is not on the table and its caption not emptied, so
+		// data.captions needs more non-empty entries than cards or it never ends.
+		while (listOfCaptions.Contains (rand) || data.captions[rand] == string.Empty) {
 			rand = Random.Range (0, data.captions.Count);
 			lines = data.captions[rand].Split (':');
 		}
