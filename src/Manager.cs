@@ -1141,6 +1141,7 @@ public class Manager : MonoBehaviour
     /// </summary>
     IEnumerator Timer2Coroutine(int time)
     {
+        check = false;
         timerText.text = time.ToString();
         for (int time2 = time; time2 > 0; time2--)
         {
