@@ -301,8 +301,7 @@ public class Manager : MonoBehaviour
         judge = bottomBar.GetChild(judgeNo).gameObject;
         judge.transform.GetChild(1).gameObject.SetActive(true);
 
-        // Only seats 1 and 2 are set up here; NextRound's loop covers seats 1 to 3.
-        for (int i = 1; i < 3; i++)
+        for (int i = 1; i < 4; i++)
         {
             if(i == judgeNo)
             {
