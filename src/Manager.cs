@@ -772,8 +772,9 @@ public class Manager : MonoBehaviour
         
         while (display < 4)
         {
-            // Draws again until the replacement text differs from the text being replaced.
-            while (data.captions[answers[display]] == data.captions[rand])
+            // Draws again until the replacement text differs from the text being replaced and is not
+            // an emptied caption.
+            while (data.captions[answers[display]] == data.captions[rand] || data.captions[rand] == string.Empty)
             { rand = UnityEngine.Random.Range(0, data.captions.Count); }
             data.captions[answers[display]] = data.captions[rand];
             rand = UnityEngine.Random.Range(0, data.captions.Count);
