@@ -934,9 +934,10 @@ public class Manager : MonoBehaviour
         cardanim2.SetActive(false);
         pin1.SetActive(false);
         pin2.SetActive(false);
-        // Advances to the next picture and wraps 39 to 0, matching the 39 values in currentMeme.
+        // Advances to the next picture and wraps 39 to 0, matching the 39 values in currentMeme. A
+        // game that starts on picture 39 goes on at 0.
         pic = pic + 1;
-        if (pic == 39)
+        if (pic >= 39)
         {
             pic = 0;
         }
