@@ -405,12 +405,12 @@ public class Manager : MonoBehaviour
 
 
                 timerText.text = (time1 - 1).ToString();
-                // Range(0, 5) returns 0 to 4, so Player.o.listOfCaptions needs at least five
-                // entries.
+                // Range(0, 5) returns 0 to 4, one of the five cards. The hand's list is not in card
+                // order once a card has been played, so the card's own caption is read.
                 int randC = UnityEngine.Random.Range(0, 5);
 
                 print("time up ho gia");
-                int cap = Player.o.listOfCaptions[randC];
+                int cap = Player.o.captionsText[randC].GetComponentInParent<Scrollable>().myCaptionNumber;
                 // Takes the chosen caption out of the hand before it is played, so it can't be
                 // played twice.
                 Player.o.listOfCaptions.Remove(cap);
