@@ -736,7 +736,9 @@ public class Manager : MonoBehaviour
             }
             else
             {
+                memeL1Text.text = "";
                 memeL2Text.text = temp[1];
+                memeLc1Text.text = "";
                 memeLc2Text.text = temp[1];
             }
             memePanel2.SetActive(true);
@@ -758,7 +760,9 @@ public class Manager : MonoBehaviour
             }
             else
             {
+                memeP1Text.text = "";
                 memeP2Text.text = temp[1];
+                memeP1cText.text = "";
                 memeP2cText.text = temp[1];
             }
             memePanel.SetActive(true);
@@ -866,7 +870,9 @@ public class Manager : MonoBehaviour
             }
             else
             {
+                memeL1Text.text = "";
                 memeL2Text.text = temp[1];
+                memeLc1Text.text = "";
                 memeLc2Text.text = temp[1];
             }
             memePanel2.SetActive(true);
@@ -889,7 +895,9 @@ public class Manager : MonoBehaviour
             }
             else
             {
+                memeP1Text.text = "";
                 memeP2Text.text = temp[1];
+                memeP1cText.text = "";
                 memeP2cText.text = temp[1];
             }
             memePanel.SetActive(true);

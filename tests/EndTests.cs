@@ -5,7 +5,7 @@ using Xunit;
 
 public class EndTests : GameTest {
 	[Fact]
-	public void WholeGamesReachTheWinnerPanelWithOneSeatOtherThanTheJudgeScoringEachRound () {
+	public void WholeGamesReachTheWinnerPanelWithOneSeatOtherThanTheJudgeScoringEachRoundAndItsCaptionOnTheMeme () {
 		// The time-outs, the computer judges and the player's judging countdown do all the choosing.
 		for (int seed = 1; seed <= 3; seed++) {
 			NewGame (seed);
@@ -13,10 +13,13 @@ public class EndTests : GameTest {
 			for (int round = 1; round <= 40; round++) {
 				int judge = JudgeSeat ();
 				var before = Scores ();
+				Assert.True (WaitFor (() => Game.listOfAnswers.Count == 3), "seed " + seed + ", round " + round);
+				var captions = Game.answers.Select (n => n < 0 ? null : Deck.captions[n]).ToArray ();
 				Assert.True (WaitFor (() => Game.nextButton.activeSelf), "seed " + seed + ", round " + round);
 				var after = Scores ();
 				Assert.Equal (before.Sum () + 1, after.Sum ());
 				Assert.Equal (before[judge], after[judge]);
+				AssertMeme (captions[Enumerable.Range (0, 4).Single (seat => after[seat] > before[seat])]);
 				int from = Output ().Length;
 				Run ("click next");
 				if (Output (from).Contains ("ad: shown"))

@@ -98,8 +98,9 @@ public abstract class GameTest : IDisposable {
 		Assert.NotEqual (landscape, Game.memePanel.activeSelf);
 		Assert.Equal (Picture (), (landscape ? Game.memeImage2 : Game.memeImage1).sprite.name);
 		var parts = caption.Split (':')[1].Split ('-');
-		if (parts.Length > 1)
-			Assert.Equal (parts[0], (landscape ? Game.memeL1Text : Game.memeP1Text).text);
+		string top = parts.Length > 1 ? parts[0] : "";
+		Assert.Equal (top, (landscape ? Game.memeL1Text : Game.memeP1Text).text);
+		Assert.Equal (top, (landscape ? Game.memeLc1Text : Game.memeP1cText).text);
 		Assert.Equal (parts[parts.Length - 1], (landscape ? Game.memeL2Text : Game.memeP2Text).text);
 	}
 }
