@@ -14,7 +14,7 @@ public class EndTests : GameTest {
 				int judge = JudgeSeat ();
 				var before = Scores ();
 				Assert.True (WaitFor (() => Game.listOfAnswers.Count == 3), "seed " + seed + ", round " + round);
-				var captions = Game.answers.Select (n => n < 0 ? null : Deck.captions[n]).ToArray ();
+				var captions = Answered ();
 				Assert.True (WaitFor (() => Game.nextButton.activeSelf), "seed " + seed + ", round " + round);
 				var after = Scores ();
 				Assert.Equal (before.Sum () + 1, after.Sum ());

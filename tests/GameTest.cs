@@ -58,6 +58,8 @@ public abstract class GameTest : IDisposable {
 	protected static Scrollable Card (int slot) => Player.o.captionsText[slot].GetComponentInParent<Scrollable> ();
 	protected static int[] Hand () => Enumerable.Range (0, 5).Select (slot => Card (slot).myCaptionNumber).ToArray ();
 	protected static Transform Seat (int seat) => Manager.o.bottomBar.GetChild (seat);
+	/// <summary>The caption each seat has played this round, null for a seat that hasn't.</summary>
+	protected static string[] Answered () => Game.answers.Select (n => n < 0 ? null : Deck.captions[n]).ToArray ();
 	protected static int[] Scores () => Enumerable.Range (0, 4).Select (seat => int.Parse (Seat (seat).GetChild (3).GetComponent<Text> ().text)).ToArray ();
 	protected static int JudgeSeat () => Enumerable.Range (0, 4).Single (seat => Seat (seat).GetChild (1).gameObject.activeSelf);
 	protected static string Clock () => Manager.o.bottomBar.GetChild (4).GetComponent<Text> ().text;

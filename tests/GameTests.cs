@@ -109,7 +109,7 @@ public class GameTests : GameTest {
 		NewGame (6);
 		Run ("card 0", "card 0");
 		Assert.True (WaitFor (() => Game.listOfAnswers.Count == 3, 20, Engine.frameTime));
-		var captions = Game.answers.Select (n => n < 0 ? null : Deck.captions[n]).ToArray ();
+		var captions = Answered ();
 		double answered = Engine.time;
 		Assert.True (WaitFor (() => Game.nextButton.activeSelf, 25, Engine.frameTime));
 		Assert.InRange (Engine.time - answered, 7, 19.05);
