@@ -4,7 +4,8 @@ using UnityEngine.UI;
 /// <summary>
 /// Drives a twenty-picture carousel from one Scrollbar. The range 0 to 1 is cut into twenty bands
 /// 0.05 wide, one per picture, so picture i is in focus while the value is in [0.05 * i, 0.05 * (i
-/// + 1)). For example, 0.37 falls in 0.35 to 0.4 and selects picture 7. Update needs myScrolBar
+/// + 1)). For example, 0.37 falls in 0.35 to 0.4 and selects picture 7. Picture i rests at i / 19,
+/// the scroll position that shows it, from 0 for the first to 1 for the last. Update needs myScrolBar
 /// assigned and myImage holding at least twenty entries, in on-screen order.
 /// </summary>
 public class Slider : MonoBehaviour {
@@ -44,75 +45,75 @@ public class Slider : MonoBehaviour {
 			
 			}
 			else if (myScrolBar.GetComponent <Scrollbar>().value >= 0.05f && myScrolBar.GetComponent <Scrollbar>().value < 0.1f) {
-				myScrolBar.GetComponent <Scrollbar>().value = Mathf.Lerp (myScrolBar.GetComponent <Scrollbar>().value, 0.25f,0.1f);
+				myScrolBar.GetComponent <Scrollbar>().value = Mathf.Lerp (myScrolBar.GetComponent <Scrollbar>().value, 1f / 19,0.1f);
 			
 			}
 			else if (myScrolBar.GetComponent <Scrollbar>().value >= 0.1f && myScrolBar.GetComponent <Scrollbar>().value < 0.15f) {
-				myScrolBar.GetComponent <Scrollbar>().value = Mathf.Lerp (myScrolBar.GetComponent <Scrollbar>().value, 0.5f,0.1f);
+				myScrolBar.GetComponent <Scrollbar>().value = Mathf.Lerp (myScrolBar.GetComponent <Scrollbar>().value, 2f / 19,0.1f);
 			
 			}
 			else if (myScrolBar.GetComponent <Scrollbar>().value >= 0.15f && myScrolBar.GetComponent <Scrollbar>().value < 0.2f) {
-				myScrolBar.GetComponent <Scrollbar>().value = Mathf.Lerp (myScrolBar.GetComponent <Scrollbar>().value, 0.75f,0.1f);
+				myScrolBar.GetComponent <Scrollbar>().value = Mathf.Lerp (myScrolBar.GetComponent <Scrollbar>().value, 3f / 19,0.1f);
 			
 			}
 			else if (myScrolBar.GetComponent <Scrollbar>().value >= 0.2f && myScrolBar.GetComponent <Scrollbar>().value < 0.25f) {
-				myScrolBar.GetComponent <Scrollbar>().value = Mathf.Lerp (myScrolBar.GetComponent <Scrollbar>().value, 1,0.1f);
+				myScrolBar.GetComponent <Scrollbar>().value = Mathf.Lerp (myScrolBar.GetComponent <Scrollbar>().value, 4f / 19,0.1f);
 			
 			}
 			else if (myScrolBar.GetComponent <Scrollbar>().value >= 0.25f && myScrolBar.GetComponent <Scrollbar>().value < 0.3f) {
-				myScrolBar.GetComponent <Scrollbar>().value = Mathf.Lerp (myScrolBar.GetComponent <Scrollbar>().value, 1,0.1f);
+				myScrolBar.GetComponent <Scrollbar>().value = Mathf.Lerp (myScrolBar.GetComponent <Scrollbar>().value, 5f / 19,0.1f);
 			
 			}
 			else if (myScrolBar.GetComponent <Scrollbar>().value >= 0.3f && myScrolBar.GetComponent <Scrollbar>().value < 0.35f) {
-				myScrolBar.GetComponent <Scrollbar>().value = Mathf.Lerp (myScrolBar.GetComponent <Scrollbar>().value, 1,0.1f);
+				myScrolBar.GetComponent <Scrollbar>().value = Mathf.Lerp (myScrolBar.GetComponent <Scrollbar>().value, 6f / 19,0.1f);
 			
 			}
 			else if (myScrolBar.GetComponent <Scrollbar>().value >= 0.35f && myScrolBar.GetComponent <Scrollbar>().value < 0.4f) {
-				myScrolBar.GetComponent <Scrollbar>().value = Mathf.Lerp (myScrolBar.GetComponent <Scrollbar>().value, 1,0.1f);
+				myScrolBar.GetComponent <Scrollbar>().value = Mathf.Lerp (myScrolBar.GetComponent <Scrollbar>().value, 7f / 19,0.1f);
 			
 			}
 			else if (myScrolBar.GetComponent <Scrollbar>().value >= 0.4f && myScrolBar.GetComponent <Scrollbar>().value < 0.45f) {
-				myScrolBar.GetComponent <Scrollbar>().value = Mathf.Lerp (myScrolBar.GetComponent <Scrollbar>().value, 1,0.1f);
+				myScrolBar.GetComponent <Scrollbar>().value = Mathf.Lerp (myScrolBar.GetComponent <Scrollbar>().value, 8f / 19,0.1f);
 			
 			}
 			else if (myScrolBar.GetComponent <Scrollbar>().value >= 0.45f && myScrolBar.GetComponent <Scrollbar>().value < 0.5f) {
-				myScrolBar.GetComponent <Scrollbar>().value = Mathf.Lerp (myScrolBar.GetComponent <Scrollbar>().value, 1,0.1f);
+				myScrolBar.GetComponent <Scrollbar>().value = Mathf.Lerp (myScrolBar.GetComponent <Scrollbar>().value, 9f / 19,0.1f);
 			
 			}
 			else if (myScrolBar.GetComponent <Scrollbar>().value >= 0.5f && myScrolBar.GetComponent <Scrollbar>().value < 0.55f) {
-				myScrolBar.GetComponent <Scrollbar>().value = Mathf.Lerp (myScrolBar.GetComponent <Scrollbar>().value, 1,0.1f);
+				myScrolBar.GetComponent <Scrollbar>().value = Mathf.Lerp (myScrolBar.GetComponent <Scrollbar>().value, 10f / 19,0.1f);
 			
 			}
 			else if (myScrolBar.GetComponent <Scrollbar>().value >= 0.55f && myScrolBar.GetComponent <Scrollbar>().value < 0.6f) {
-				myScrolBar.GetComponent <Scrollbar>().value = Mathf.Lerp (myScrolBar.GetComponent <Scrollbar>().value, 1,0.1f);
+				myScrolBar.GetComponent <Scrollbar>().value = Mathf.Lerp (myScrolBar.GetComponent <Scrollbar>().value, 11f / 19,0.1f);
 			
 			}
 			else if (myScrolBar.GetComponent <Scrollbar>().value >= 0.6f && myScrolBar.GetComponent <Scrollbar>().value < 0.65f) {
-				myScrolBar.GetComponent <Scrollbar>().value = Mathf.Lerp (myScrolBar.GetComponent <Scrollbar>().value, 1,0.1f);
+				myScrolBar.GetComponent <Scrollbar>().value = Mathf.Lerp (myScrolBar.GetComponent <Scrollbar>().value, 12f / 19,0.1f);
 			
 			}
 			else if (myScrolBar.GetComponent <Scrollbar>().value >= 0.65f && myScrolBar.GetComponent <Scrollbar>().value < 0.7f) {
-				myScrolBar.GetComponent <Scrollbar>().value = Mathf.Lerp (myScrolBar.GetComponent <Scrollbar>().value, 1,0.1f);
+				myScrolBar.GetComponent <Scrollbar>().value = Mathf.Lerp (myScrolBar.GetComponent <Scrollbar>().value, 13f / 19,0.1f);
 			
 			}
 			else if (myScrolBar.GetComponent <Scrollbar>().value >= 0.7f && myScrolBar.GetComponent <Scrollbar>().value < 0.75f) {
-				myScrolBar.GetComponent <Scrollbar>().value = Mathf.Lerp (myScrolBar.GetComponent <Scrollbar>().value, 1,0.1f);
+				myScrolBar.GetComponent <Scrollbar>().value = Mathf.Lerp (myScrolBar.GetComponent <Scrollbar>().value, 14f / 19,0.1f);
 			
 			}
 			else if (myScrolBar.GetComponent <Scrollbar>().value >= 0.75f && myScrolBar.GetComponent <Scrollbar>().value < 0.8f) {
-				myScrolBar.GetComponent <Scrollbar>().value = Mathf.Lerp (myScrolBar.GetComponent <Scrollbar>().value, 1,0.1f);
+				myScrolBar.GetComponent <Scrollbar>().value = Mathf.Lerp (myScrolBar.GetComponent <Scrollbar>().value, 15f / 19,0.1f);
 			
 			}
 			else if (myScrolBar.GetComponent <Scrollbar>().value >= 0.8f && myScrolBar.GetComponent <Scrollbar>().value < 0.85f) {
-				myScrolBar.GetComponent <Scrollbar>().value = Mathf.Lerp (myScrolBar.GetComponent <Scrollbar>().value, 1,0.1f);
+				myScrolBar.GetComponent <Scrollbar>().value = Mathf.Lerp (myScrolBar.GetComponent <Scrollbar>().value, 16f / 19,0.1f);
 			
 			}
 			else if (myScrolBar.GetComponent <Scrollbar>().value >= 0.85f && myScrolBar.GetComponent <Scrollbar>().value < 0.9f) {
-				myScrolBar.GetComponent <Scrollbar>().value = Mathf.Lerp (myScrolBar.GetComponent <Scrollbar>().value, 1,0.1f);
+				myScrolBar.GetComponent <Scrollbar>().value = Mathf.Lerp (myScrolBar.GetComponent <Scrollbar>().value, 17f / 19,0.1f);
 			
 			}
 			else if (myScrolBar.GetComponent <Scrollbar>().value >= 0.9f && myScrolBar.GetComponent <Scrollbar>().value < 0.95f) {
-				myScrolBar.GetComponent <Scrollbar>().value = Mathf.Lerp (myScrolBar.GetComponent <Scrollbar>().value, 1,0.1f);
+				myScrolBar.GetComponent <Scrollbar>().value = Mathf.Lerp (myScrolBar.GetComponent <Scrollbar>().value, 18f / 19,0.1f);
 			
 			}
 			else if (myScrolBar.GetComponent <Scrollbar>().value >= 0.95f && myScrolBar.GetComponent <Scrollbar>().value <= 1) {
@@ -1000,7 +1001,7 @@ public class Slider : MonoBehaviour {
 			myImage [18].transform.rotation = Quaternion.Euler (0, 0, 0);
 			myImage [19].transform.rotation = Quaternion.Euler (0, 0, -5);
 		}
-		else if (myScrolBar.GetComponent <Scrollbar>().value >= 0.95f && myScrolBar.GetComponent <Scrollbar>().value < 1f) {
+		else if (myScrolBar.GetComponent <Scrollbar>().value >= 0.95f && myScrolBar.GetComponent <Scrollbar>().value <= 1f) {
 			// Band 19, starting at 0.95: picture 19 is in focus.
 			myImage [19].transform.localScale = Vector3.Lerp (myImage [19].transform.localScale, new Vector3 (.9f, 1f, 1f), 0.1f);
 			myImage [1].transform.localScale = Vector3.Lerp (myImage [1].transform.localScale, new Vector3 (.7f, .8f, 1f), 0.1f);

@@ -78,22 +78,29 @@ public class HomeTests : GameTest {
 		var carousel = Object.FindObjectOfType<Slider> ();
 		var before = carousel.myImage.ConvertAll (image => image.transform.localScale);
 		Run ("scroll 0.37 0.02");
-		// One frame: 0.37 eases a tenth of the way to its band's resting point 1, into band 8.
-		Assert.Equal (0.433f, carousel.myScrolBar.value, 4);
+		// One frame: 0.37 eases a tenth of the way to its band's resting point 7 / 19 and stays in
+		// band 7.
+		Assert.Equal (0.36984f, carousel.myScrolBar.value, 5);
 		for (int i = 0; i < 20; i++) {
-			var expected = Vector3.Lerp (before[i], i == 8 ? new Vector3 (.9f, 1f, 1f) : new Vector3 (.7f, .8f, 1f), 0.1f);
+			var expected = Vector3.Lerp (before[i], i == 7 ? new Vector3 (.9f, 1f, 1f) : new Vector3 (.7f, .8f, 1f), 0.1f);
 			var scale = carousel.myImage[i].transform.localScale;
 			Assert.Equal (expected.x, scale.x, 5);
 			Assert.Equal (expected.y, scale.y, 5);
 		}
-		AssertTilts (carousel, 8);
+		AssertTilts (carousel, 7);
 
 		Engine.Wait (1);
-		Assert.Equal (0.433f, carousel.myScrolBar.value, 4);
-		// Band 2 rests at 0.5, so 0.12 moves on into band 3.
+		Assert.Equal (0.36984f, carousel.myScrolBar.value, 5);
 		Run ("scroll 0.12 0.02");
-		Assert.Equal (0.158f, carousel.myScrolBar.value, 4);
-		AssertTilts (carousel, 3);
+		Assert.Equal (0.11853f, carousel.myScrolBar.value, 5);
+		AssertTilts (carousel, 2);
+
+		// The last band holds its end, 1, where the last picture rests.
+		var last = carousel.myImage[19].transform.localScale;
+		Run ("scroll 1 0.02");
+		Assert.Equal (1f, carousel.myScrolBar.value);
+		Assert.Equal (Vector3.Lerp (last, new Vector3 (.9f, 1f, 1f), 0.1f).x, carousel.myImage[19].transform.localScale.x, 5);
+		AssertTilts (carousel, 19);
 	}
 
 	static void AssertTilts (Slider carousel, int focused) {
