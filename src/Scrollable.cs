@@ -76,9 +76,10 @@ public class Scrollable : MonoBehaviour, IPointerClickHandler {
 	void OnDisable(){
 		// Disabling the card stops the flip midway, so the face is set here directly.
 		if (isInCoroutine) {
-			t.rotation = new Quaternion (0, 0, 0, 0);
+			t.rotation = new Quaternion (0, 0, 0, 1);
 			img.sprite = Manager.o.cardShow;
 			t.GetChild (0).gameObject.SetActive (true);
+			t.GetChild (1).gameObject.SetActive (false);
 			isInCoroutine = false;
 		}
 	}
