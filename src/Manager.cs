@@ -672,7 +672,7 @@ public class Manager : MonoBehaviour
                 temp = data.captions[randAnswer].Split(':');
                 // Prefers a caption whose category matches the current picture and that hasn't
                 // already been played.
-                if (temp[0] == cat[currentMeme[pic]])
+                if (temp[0] == cat[pic].Split('1', '2', '3', '4')[0])
                 {
                     rndm = 0;
                 }
@@ -681,7 +681,7 @@ public class Manager : MonoBehaviour
                 {
                     randAnswer = UnityEngine.Random.Range(0, data.captions.Count);
                     temp = data.captions[randAnswer].Split(':');
-                    if (temp[0] == cat[currentMeme[pic]])
+                    if (temp[0] == cat[pic].Split('1', '2', '3', '4')[0])
                     {
                         rndm = 0;
                     }
