@@ -264,13 +264,13 @@ public class Manager : MonoBehaviour
         if (ki != 1)
         {
 
-            StartCoroutine(TimerCoroutine(45));
+            StartCoroutine("TimerCoroutine", 45);
             
             PlayerPrefs.SetInt("firsttime", 1);
         }
         else
         {
-            StartCoroutine(TimerCoroutine(45));
+            StartCoroutine("TimerCoroutine", 45);
         }
     }
 
@@ -1090,7 +1090,7 @@ public class Manager : MonoBehaviour
         {
             infoText.text = str1;
 
-            StartCoroutine(TimerCoroutine(45));
+            StartCoroutine("TimerCoroutine", 45);
         }
 
         nextButton.SetActive(false);
@@ -1115,7 +1115,7 @@ public class Manager : MonoBehaviour
         {
             answers[i] = -1;
         }
-        StartCoroutine(TimerCoroutine(45));
+        StartCoroutine("TimerCoroutine", 45);
     }
 
     /// <summary>

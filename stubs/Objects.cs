@@ -3,6 +3,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Reflection;
 
 namespace UnityEngine {
 	public class Object {
@@ -152,6 +153,12 @@ namespace UnityEngine {
 		public Coroutine StartCoroutine (IEnumerator routine) {
 			Engine.StartCoroutine (this, routine);
 			return new Coroutine ();
+		}
+
+		/// <summary>Starts this script's coroutine method methodName with the one argument value.</summary>
+		public Coroutine StartCoroutine (string methodName, object value) {
+			var method = GetType ().GetMethod (methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+			return StartCoroutine ((IEnumerator) method.Invoke (this, new[] { value }));
 		}
 
 		/// <summary>Stops this script's running coroutines of the method methodName.</summary>
