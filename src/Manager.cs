@@ -661,7 +661,8 @@ public class Manager : MonoBehaviour
 
 
         // Fills every slot still at -1, which includes the judge's, so answers[randWinner] always
-        // points at a caption.
+        // points at a caption. The picture's category is its name's part before its digit.
+        string category = cat[pic].Split('1', '2', '3', '4')[0];
         for (int i = 0; i < 4; i++)
         {
             if (answers[i] == -1)
@@ -672,7 +673,7 @@ public class Manager : MonoBehaviour
                 temp = data.captions[randAnswer].Split(':');
                 // Prefers a caption whose category matches the current picture and that hasn't
                 // already been played.
-                if (temp[0] == cat[pic].Split('1', '2', '3', '4')[0])
+                if (temp[0] == category)
                 {
                     rndm = 0;
                 }
@@ -681,7 +682,7 @@ public class Manager : MonoBehaviour
                 {
                     randAnswer = UnityEngine.Random.Range(0, data.captions.Count);
                     temp = data.captions[randAnswer].Split(':');
-                    if (temp[0] == cat[pic].Split('1', '2', '3', '4')[0])
+                    if (temp[0] == category)
                     {
                         rndm = 0;
                     }
