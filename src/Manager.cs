@@ -97,7 +97,6 @@ public class Manager : MonoBehaviour
     static int judgeNo;
     int totalPlayers;
     int[] currentMeme;
-    int org;
     string str1 = "Choose the right caption";
     string str2 = "Waiting for the Judge";
     string str3 = "Waiting for other players";
@@ -785,7 +784,6 @@ public class Manager : MonoBehaviour
             rand = UnityEngine.Random.Range(0, data.captions.Count);
             display++;
         }
-        int rand2 = PlayerPrefs.GetInt("cardnum");
 
         nextButton.SetActive(true);
         shareButton.SetActive(true);
