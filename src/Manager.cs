@@ -118,14 +118,14 @@ public class Manager : MonoBehaviour
     WaitForSeconds wait2 = new WaitForSeconds(1);
     WaitForSeconds wait3 = new WaitForSeconds(1);
     static int pic;
-    static int che;
+    static int picNumber;
     /// <summary>
     /// Static like judgeNo. It is always one ahead of the round number on screen, because it is
     /// incremented right after roundText is set.
     /// </summary>
     static int round = 1;
     static bool carddroped;
-    static int r;
+    static int judgeDelay;
     private void Start()
     {
         
@@ -192,8 +192,8 @@ public class Manager : MonoBehaviour
         print("pic number is ");
         print(a);
         pic = a;
-        che = pic;
-        che = che + 1;
+        picNumber = pic;
+        picNumber = picNumber + 1;
         print("picture number is ");
         print(pic);
         // Fills picture indices in sequence, wrapping 39 to 0, so 39 is never stored. For example,
@@ -259,8 +259,8 @@ public class Manager : MonoBehaviour
         AssignJudge();
 
         PlayerPrefs.SetInt("d",0);
-        int ki = PlayerPrefs.GetInt("firsttime");
-        if (ki != 1)
+        int firstTime = PlayerPrefs.GetInt("firsttime");
+        if (firstTime != 1)
         {
 
             StartCoroutine("TimerCoroutine", 45);
@@ -614,10 +614,10 @@ public class Manager : MonoBehaviour
     /// </summary>
     IEnumerator JudgeDecision()
     {
-        r = UnityEngine.Random.Range(7, 20);
-        // Timer4Coroutine uses the r set just above to know when to clear the clock.
+        judgeDelay = UnityEngine.Random.Range(7, 20);
+        // Timer4Coroutine uses the judgeDelay set just above to know when to clear the clock.
         StartCoroutine(Timer4Coroutine(30));
-        yield return new WaitForSeconds(r);
+        yield return new WaitForSeconds(judgeDelay);
 
         judge.transform.GetChild(1).gameObject.SetActive(false);
         int randWinner = UnityEngine.Random.Range(0, answers.Length);
@@ -918,12 +918,12 @@ public class Manager : MonoBehaviour
             
         }
       
-        int rand2 = PlayerPrefs.GetInt("cardnum");
+        int cardNum = PlayerPrefs.GetInt("cardnum");
         // Empties used computer captions unless the index equals the stored "cardnum". Empty
         // entries are skipped wherever captions are drawn: the hand, the answers and JudgeDecision.
         for (int i = 1; i < 4; i++)
         {
-            if(answers[i] != rand2)
+            if(answers[i] != cardNum)
             {
                 data.captions[answers[i]] = string.Empty;
             }
@@ -973,21 +973,21 @@ public class Manager : MonoBehaviour
         cardanim2.SetActive(false);
         pin1.SetActive(false);
         pin2.SetActive(false);
-        // che runs from 1 to 40 and wraps back to 1.
-        if (che == 40)
+        // picNumber runs from 1 to 40 and wraps back to 1.
+        if (picNumber == 40)
         {
-          che = 1; 
+          picNumber = 1; 
         }
        
-        if(che!=pic)
+        if(picNumber!=pic)
         {
             pic = pic + 1;
-            che = che + 1;
+            picNumber = picNumber + 1;
             pic = pic - 1;
         } 
         else
         {
-            che = che + 1;
+            picNumber = picNumber + 1;
             
         }
        
@@ -1019,7 +1019,7 @@ public class Manager : MonoBehaviour
             // max starts at 0, and ties go to the first seat in the order human, PL2, PL3, PL4. If
             // every score is 0, the human is named winner.
             int max = 0;
-            string keyaluewala=string.Empty;
+            string winnerName=string.Empty;
            
             for(int i = 0; i < 4; i++)
             {
@@ -1030,21 +1030,21 @@ public class Manager : MonoBehaviour
             }
             if (max == a[0])
             {
-                keyaluewala = PlayerPrefs.GetString("name");
+                winnerName = PlayerPrefs.GetString("name");
             }
             else if (max == a[1])
             {
-                keyaluewala = PlayerPrefs.GetString("PL2");
+                winnerName = PlayerPrefs.GetString("PL2");
             }
             else if (max == a[2])
             {
-                keyaluewala = PlayerPrefs.GetString("PL3");
+                winnerName = PlayerPrefs.GetString("PL3");
             }
             else
             {
-                keyaluewala = PlayerPrefs.GetString("PL4");
+                winnerName = PlayerPrefs.GetString("PL4");
             }
-            winnerText.text = "Winner is  " + keyaluewala;
+            winnerText.text = "Winner is  " + winnerName;
            
           
             winnerPanel.SetActive(true);
@@ -1309,13 +1309,13 @@ public class Manager : MonoBehaviour
     }
 
     /// <summary>
-    /// Shows a countdown from time and clears it when the count reaches time - r. The clock drops
-    /// to about the moment JudgeDecision finishes waiting. For example, with r = 10 it clears at
-    /// 20.
+    /// Shows a countdown from time and clears it when the count reaches time - judgeDelay. The
+    /// clock drops to about the moment JudgeDecision finishes waiting. For example, with
+    /// judgeDelay = 10 it clears at 20.
     /// </summary>
     IEnumerator Timer4Coroutine(int time)
     {
-        int pp=time - r;
+        int clearAt=time - judgeDelay;
         timerText.text = time.ToString();
         for (int time4 = time; time4 > 0; time4--)
         {
@@ -1323,7 +1323,7 @@ public class Manager : MonoBehaviour
 
             timerText.text = time4.ToString();
 
-            if (time4 ==pp)
+            if (time4 ==clearAt)
             {
                 timerText.text = string.Empty;
                 break;
