@@ -321,37 +321,36 @@ public class Manager : MonoBehaviour
     /// </summary>
     IEnumerator TimerCoroutine(int time)
     {
-        int s1 = 45;
-        int d = 0;
-        int i = 0;
-        int j = 0;
-        timerText.text = s1.ToString();
+        int flips = 0;
+        int swapShown = 0;
+        int touchShown = 0;
+        timerText.text = "45";
 
         // Each pass waits one second, so time is the length in seconds.
         for (int time1 = time; time1 > 0; time1--)
         {
-            d = PlayerPrefs.GetInt("d");
+            flips = PlayerPrefs.GetInt("d");
             if (time1 == 69)
             {
                 touch1.SetActive(true);
                 touch2.SetActive(true);
-                Scrollable.canDrag = false; j = 1;
+                Scrollable.canDrag = false; touchShown = 1;
 
             }
-            if (d == 2 && time1 > 45)
+            if (flips == 2 && time1 > 45)
             {
                 swap.SetActive(true);
                 infotext2.SetActive(true);
                 PlayerPrefs.SetInt("d", 0); Scrollable.d = 0;
                 Scrollable.canDrag = false;
-                i = 1;
+                swapShown = 1;
             }
-            if (i == 1 && time1 < 55 && time1 > 45)
+            if (swapShown == 1 && time1 < 55 && time1 > 45)
             {
                 swap.SetActive(false);
                 infotext2.SetActive(false);
                 infotext3.SetActive(true);
-                i = 0;
+                swapShown = 0;
                 Scrollable.canDrag = false;
             }
             if (time1 == 46)
@@ -361,7 +360,7 @@ public class Manager : MonoBehaviour
 
             if (time1 == 45) { infotext3.SetActive(false); }
 
-            if (time1 == 45 && round == 2 && j==1)
+            if (time1 == 45 && round == 2 && touchShown==1)
             {
                 infotext5.SetActive(true);
             }
