@@ -630,30 +630,30 @@ public class Manager : MonoBehaviour
 
         if (randWinner == 0)
         {
-            int temp = PlayerPrefs.GetInt("P1");
-            temp = temp + 1;
-            PlayerPrefs.SetInt("P1", temp);
+            int score = PlayerPrefs.GetInt("P1");
+            score = score + 1;
+            PlayerPrefs.SetInt("P1", score);
             bottomBar.GetChild(randWinner).GetChild(3).GetComponent<Text>().text = PlayerPrefs.GetInt("P1").ToString();
         }
         else if (randWinner == 1)
         {
-            int temp1 = PlayerPrefs.GetInt("P2");
-            temp1 = temp1 + 1;
-            PlayerPrefs.SetInt("P2", temp1);
+            int score = PlayerPrefs.GetInt("P2");
+            score = score + 1;
+            PlayerPrefs.SetInt("P2", score);
             bottomBar.GetChild(randWinner).GetChild(3).GetComponent<Text>().text = PlayerPrefs.GetInt("P2").ToString();
         }
         else if (randWinner == 2)
         {
-            int temp2 = PlayerPrefs.GetInt("P3");
-            temp2 = temp2 + 1;
-            PlayerPrefs.SetInt("P3", temp2);
+            int score = PlayerPrefs.GetInt("P3");
+            score = score + 1;
+            PlayerPrefs.SetInt("P3", score);
             bottomBar.GetChild(randWinner).GetChild(3).GetComponent<Text>().text = PlayerPrefs.GetInt("P3").ToString();
         }
         else if (randWinner == 3)
         {
-            int temp3 = PlayerPrefs.GetInt("P4");
-            temp3 = temp3 + 1;
-            PlayerPrefs.SetInt("P4", temp3);
+            int score = PlayerPrefs.GetInt("P4");
+            score = score + 1;
+            PlayerPrefs.SetInt("P4", score);
             bottomBar.GetChild(randWinner).GetChild(3).GetComponent<Text>().text = PlayerPrefs.GetInt("P4").ToString();
         }
 
@@ -823,31 +823,31 @@ public class Manager : MonoBehaviour
 
         if (n == 0)
         {
-            int temp = PlayerPrefs.GetInt("P1");
-            temp = temp + 1;
-            PlayerPrefs.SetInt("P1", temp);
+            int score = PlayerPrefs.GetInt("P1");
+            score = score + 1;
+            PlayerPrefs.SetInt("P1", score);
             bottomBar.GetChild(n).GetChild(3).GetComponent<Text>().text = PlayerPrefs.GetInt("P1").ToString();
         }
         else if (n == 1)
         {
-            int temp1 = PlayerPrefs.GetInt("P2");
-            temp1 = temp1 + 1;
-            PlayerPrefs.SetInt("P2", temp1);
+            int score = PlayerPrefs.GetInt("P2");
+            score = score + 1;
+            PlayerPrefs.SetInt("P2", score);
             bottomBar.GetChild(n).GetChild(3).GetComponent<Text>().text = PlayerPrefs.GetInt("P2").ToString();
         }
 
         else if (n == 2)
         {
-            int temp2 = PlayerPrefs.GetInt("P3");
-            temp2 = temp2 + 1;
-            PlayerPrefs.SetInt("P3", temp2);
+            int score = PlayerPrefs.GetInt("P3");
+            score = score + 1;
+            PlayerPrefs.SetInt("P3", score);
             bottomBar.GetChild(n).GetChild(3).GetComponent<Text>().text = PlayerPrefs.GetInt("P3").ToString();
         }
         else if (n == 3)
         {
-            int temp3 = PlayerPrefs.GetInt("P4");
-            temp3 = temp3 + 1;
-            PlayerPrefs.SetInt("P4", temp3);
+            int score = PlayerPrefs.GetInt("P4");
+            score = score + 1;
+            PlayerPrefs.SetInt("P4", score);
             bottomBar.GetChild(n).GetChild(3).GetComponent<Text>().text = PlayerPrefs.GetInt("P4").ToString();
         }
         decisionPanel.SetActive(false);
