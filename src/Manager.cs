@@ -666,27 +666,27 @@ public class Manager : MonoBehaviour
             if (answers[i] == -1)
             {
                 int randAnswer = UnityEngine.Random.Range(0,data.captions.Count);
-                int rndm = -1;
+                int categoryMiss = -1;
                 string[] temp;
                 temp = data.captions[randAnswer].Split(':');
                 // Prefers a caption whose category matches the current picture and that hasn't
                 // already been played.
                 if (temp[0] == category)
                 {
-                    rndm = 0;
+                    categoryMiss = 0;
                 }
                 int tries = 0;
-                while (listOfAnswers.Contains(randAnswer)|| rndm!=0 ||  data.captions[randAnswer] == string.Empty)
+                while (listOfAnswers.Contains(randAnswer)|| categoryMiss!=0 ||  data.captions[randAnswer] == string.Empty)
                 {
                     randAnswer = UnityEngine.Random.Range(0, data.captions.Count);
                     temp = data.captions[randAnswer].Split(':');
                     if (temp[0] == category)
                     {
-                        rndm = 0;
+                        categoryMiss = 0;
                     }
                     else
                     {
-                        rndm = -1;
+                        categoryMiss = -1;
                     }
                     // Stops after captions.Count + 500 tries so the search can't spin forever when
                     // no match exists. Then the next loop only requires a non-empty caption.
