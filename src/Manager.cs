@@ -341,7 +341,7 @@ public class Manager : MonoBehaviour
             {
                 swap.SetActive(true);
                 infotext2.SetActive(true);
-                PlayerPrefs.SetInt("d", 0); Scrollable.d = 0;
+                PlayerPrefs.SetInt("d", 0); Scrollable.flips = 0;
                 Scrollable.canDrag = false;
                 swapShown = 1;
             }

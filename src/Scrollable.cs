@@ -15,7 +15,7 @@ public class Scrollable : MonoBehaviour, IPointerClickHandler {
 	/// OnEnable sets it again.
 	/// </summary>
 	public static bool canDrag = false;
-	public static int d;
+	public static int flips;
     WaitForSeconds wait = new WaitForSeconds(0.01f);
     public static Scrollable o;
     
@@ -34,14 +34,14 @@ public class Scrollable : MonoBehaviour, IPointerClickHandler {
 		int clicked = data.clickCount;
 		if (clicked == 1) {
 			if (!isAnimPlayed) {
-				d++;
-				PlayerPrefs.SetInt ("d", d);
+				flips++;
+				PlayerPrefs.SetInt ("d", flips);
 				isAnimPlayed = true;
 				StartCoroutine (FlipAnim ());
 				// The flip count is saved before it wraps, so the stored value runs 1 to 20, then
 				// 1 again.
-				if (d == 20) {
-					d = 0;
+				if (flips == 20) {
+					flips = 0;
 				}
 			} else if (canDrag && isAnimPlayed) {
 				print (" selected ");
